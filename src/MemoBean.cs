@@ -633,9 +633,7 @@ namespace WindowsFormsApplication1
 
         public void setQzlxr(String qzlxr)
         {
-            // The argument is ignored and a fixed contact name is always stored, so whatever the
-            // caller passes is lost. Until this setter runs, getQzlxr returns null.
-            this.qzlxr = "李明";
+            this.qzlxr = qzlxr;
         }
 
         public String getQzlxdh()
@@ -645,9 +643,7 @@ namespace WindowsFormsApplication1
 
         public void setQzlxdh(String qzlxdh)
         {
-            // The argument is ignored here too and a fixed phone number is always stored.
-            // getQzlxdh returns null until this setter has been called at least once.
-            this.qzlxdh = "13900000000";
+            this.qzlxdh = qzlxdh;
         }
 
         public String getDwxz()
